@@ -21,13 +21,12 @@ namespace Welvivo.FNWrite
 
         private void ProcesoInicial()
         {
-            // Assigning a different Checked value below raises CheckedChanged, which re-enables
-            // Apply and rechecks the default button.
-            EstadobtnPredeterminado();
-            btnAplicar.Enabled = false;
-
             chkRecordarUltimoDirectorio.Checked   = Properties.Settings.Default.GuardarUltimoDirectorio;
             chkRecordarUltimoArchivo.Checked      = Properties.Settings.Default.GuardarUltimoArchivo;
+
+            // Set after loading the checkboxes, whose CheckedChanged re-enables Apply.
+            EstadobtnPredeterminado();
+            btnAplicar.Enabled = false;
         }
 
         private void EstadobtnPredeterminado()
